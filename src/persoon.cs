@@ -24,12 +24,9 @@ namespace WcfService1
         }
     }
 
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
     public class PersoonSvc : IPersoonSvc
     {
-        /// <summary>
-        /// Entries live only as long as this service instance; WCF decides how long an instance
-        /// lasts, so added people may not be visible to later calls.
-        /// </summary>
         private List<Persoon> personen = new List<Persoon>();
 
         public void AddPersoon(Persoon p)
